@@ -9,7 +9,7 @@ namespace Sample_for_foreach
             int[] elements = new int[] { 0, 1, 1, 2, 3, 5, 8, 13 };
 
             /// for文による繰り返し処理
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < elements.Length; i++)
             {
                 Console.WriteLine("現在の要素は {0} です", elements[i]);
             }
@@ -18,7 +18,7 @@ namespace Sample_for_foreach
 
 
             /// foreach文による繰り返し処理
-            foreach (long element in elements)
+            foreach (int element in elements)
             {
                 Console.WriteLine("現在の要素は {0} です", element);
             }
