@@ -8,16 +8,12 @@ namespace Sample_Exception
         {
             try
             {
-                try
-                {
-                    int[] d = { 1, 3, 5, 7, 11 };
-                    Console.WriteLine(d[5]);
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e.Message);
-                }
-
+                int[] d = { 1, 3, 5, 7, 11 };
+                Console.WriteLine(d[5]);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
             }
             finally
             {
